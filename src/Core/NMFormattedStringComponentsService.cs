@@ -34,7 +34,7 @@ namespace QuasaDex.Resources.Core
                     break;
                 }
 
-                if (!tagOpen && endTagIndex != -1)
+                if (!tagOpen)
                 {
                     tagName = formattedText.Substring(startTagIndex + 1, endTagIndex - (startTagIndex + 1));
                 }
