@@ -12,9 +12,8 @@ namespace QuasaDex.Resources
 
 		public void EnsureLoaded()
 		{
-			var manager = Mvx.Resolve<IMvxPluginManager>();
 			// Loads the platform-specific part of this plugin.
-			manager.EnsurePlatformAdaptionLoaded<PluginLoader>();
+			Mvx.Resolve<IMvxPluginManager>().EnsurePlatformAdaptionLoaded<PluginLoader>();
 		}
 	}
 }

@@ -64,9 +64,7 @@ namespace QuasaDex.Resources.Core
             // Trailing text is always plain, even after an unclosed opening tag.
             if (fromIndex < formattedText.Length)
             {
-                var text = formattedText.Substring(fromIndex);
-
-                list.Add(new NMFormattedStringComponent(text));
+                list.Add(new NMFormattedStringComponent(formattedText.Substring(fromIndex)));
             }
 
             return list;
